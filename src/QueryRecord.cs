@@ -1,0 +1,10 @@
+using Newtonsoft.Json.Linq;
+using Newtonsoft.Json;
+
+namespace SignIn
+{
+    class QueryRecord
+    {
+        public static RecordInfo recordInfo;
+    }
+}
