@@ -1015,6 +1015,7 @@ namespace SignIn
             this.buttonPrintTips.TabIndex = 9;
             this.buttonPrintTips.Text = "打印";
             this.buttonPrintTips.UseVisualStyleBackColor = true;
+            this.buttonPrintTips.Click += new System.EventHandler(this.buttonPrintTips_Click);
             // 
             // panel3
             // 

@@ -980,13 +980,13 @@ namespace SignIn
             if (PrintPageInfo.showWLine1) { GetAndSetData.saveSet("showWLine1", "y"); }
             else { GetAndSetData.saveSet("showWLine1", "n"); }
 
-            if (PrintPageInfo.showWLine1) { GetAndSetData.saveSet("showWLine2", "y"); }
+            if (PrintPageInfo.showWLine2) { GetAndSetData.saveSet("showWLine2", "y"); }
             else { GetAndSetData.saveSet("showWLine2", "n"); }
 
-            if (PrintPageInfo.showWLine1) { GetAndSetData.saveSet("showHLine1", "y"); }
+            if (PrintPageInfo.showHLine1) { GetAndSetData.saveSet("showHLine1", "y"); }
             else { GetAndSetData.saveSet("showHLine1", "n"); }
 
-            if (PrintPageInfo.showWLine1) { GetAndSetData.saveSet("showHLine2", "y"); }
+            if (PrintPageInfo.showHLine2) { GetAndSetData.saveSet("showHLine2", "y"); }
             else { GetAndSetData.saveSet("showHLine2", "n"); }
           
         }

@@ -252,6 +252,7 @@ namespace SignIn
             this.Name = "ValidateAndQueryForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "ValidateAndQueryForm";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ValidateAndQueryForm_FormClosing);
             this.printBox.ResumeLayout(false);
             this.printBox.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.QRPIC)).EndInit();
