@@ -167,7 +167,7 @@ namespace SignIn
                     case REGSUCCESS://注册成功
                         MainForm main = new MainForm(regDeviceInfo.regDeviceData.deviceName,regDeviceInfo.regDeviceData.supportTel);
                         this.Hide();
-                        main.ShowDialog();
+                        main.Show();
                         break;
                     case LOGINING:  //进行登录
                         label2.Text = "设备初始化中..";

@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.Drawing.Printing;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -38,6 +39,20 @@ namespace SignIn.Tests
             LoginData.loginId = deviceId;
             LoginData.password = "pw";
             return HttpHandler.getRegDeviceInfo(deviceId, "pw");
+        }
+
+        // The main window as Login opens it, printing into a preview controller instead of the printer.
+        public static MainForm NewMainForm()
+        {
+            MainForm main = new MainForm("测试", "110");
+            MainForm.isPreviewPrint = false;
+            Field<PrintService>(main, "ps").printDoc.PrintController = new PreviewPrintController();
+            return main;
+        }
+
+        public static string Remaining(string voucherNo)
+        {
+            return HttpHandler.getVoucherInfo(LoginData.loginId, LoginData.password, voucherNo).voucherData.remaining;
         }
 
         public static void SetConfig(string key, string value)
