@@ -83,7 +83,6 @@ namespace SignIn
             PrintPageInfo.wLine2Y = int.Parse(textBoxWLine2Y.Text);
             PrintPageInfo.showWLine1 = checkBoxWLine1.Checked;
             PrintPageInfo.showWLine2 = checkBoxWLine2.Checked;
-            MessageBox.Show("\t保存成功\t");
         }
 
         //预览示例小票

@@ -53,6 +53,30 @@ namespace SignIn.Tests
         }
 
         [Fact]
+        public void PrintTextSettingsMoveTheReceiptsParts()
+        {
+            using (MainForm main = Platform.NewMainForm())
+            using (PrintTextSetDialog dialog = new PrintTextSetDialog(main, Platform.Field<PrintService>(main, "ps")))
+            {
+                try
+                {
+                    Platform.Field<System.Windows.Forms.TextBox>(dialog, "textBoxQRX").Text = "300";
+                    Platform.Field<System.Windows.Forms.TextBox>(dialog, "textBoxWLine2Y").Text = "400";
+                    Platform.Field<System.Windows.Forms.CheckBox>(dialog, "checkBoxWLine1").Checked = false;
+                    Platform.Call(dialog, "buttonSave_Click", null, EventArgs.Empty);
+                    Assert.Equal(300, PrintPageInfo.QRX);
+                    Assert.Equal(400, PrintPageInfo.wLine2Y);
+                    Assert.False(PrintPageInfo.showWLine1);
+                    Assert.True(PrintPageInfo.showWLine2);
+                }
+                finally
+                {
+                    new PrintService();
+                }
+            }
+        }
+
+        [Fact]
         public void CardsSplitLongTitlesAndOrganisationsOverTwoLines()
         {
             PrintService ps = new PrintService();

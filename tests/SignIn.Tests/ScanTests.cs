@@ -17,26 +17,39 @@ namespace SignIn.Tests
         }
 
         [Fact]
-        public void CameraReadsTheQrCodeShownToIt()
+        public void CameraChosenInSelectUIReadsTheQrCodeShownToIt()
         {
-            string camera = Path.Combine(NewFolder("SIGNIN_CAMERAS"), MyTyep.capName);
-            Directory.CreateDirectory(camera);
-            new RenbeNor.QRHandler().qrEncode("2000000000000001").Save(Path.Combine(camera, "code.png"), ImageFormat.Png);
-            Assert.Equal(1, RenbeNor.QR.CameraDevices.camNum());
+            string cameras = NewFolder("SIGNIN_CAMERAS");
+            Directory.CreateDirectory(Path.Combine(cameras, "CAM1"));
+            Directory.CreateDirectory(Path.Combine(cameras, "CAM2"));
+            new RenbeNor.QRHandler().qrEncode("2000000000000001").Save(Path.Combine(cameras, "CAM2", "code.png"), ImageFormat.Png);
+            Assert.Equal(2, RenbeNor.QR.CameraDevices.camNum());
 
-            string scanned = null;
-            ManualResetEvent seen = new ManualResetEvent(false);
+            string name = MyTyep.capName;
             RenbeNor.QR.PicBoxDecodeHandler handler = new RenbeNor.QR.PicBoxDecodeHandler();
-            handler.scanResultHandler += text => { scanned = text; seen.Set(); };
-            handler.startCapture(new PictureBox());
             try
             {
+                using (SelectUI select = new SelectUI(MyTyep.capSelectUI))
+                {
+                    Platform.Field<ListBox>(select, "deviceList").SelectedIndex = 1;
+                    Platform.Call(select, "okBtn_Click", null, EventArgs.Empty);
+                    Assert.Equal(1, select.selected);
+                    Assert.Equal(DialogResult.OK, select.DialogResult);
+                }
+                Assert.Equal("CAM2", MyTyep.capName);
+
+                string scanned = null;
+                ManualResetEvent seen = new ManualResetEvent(false);
+                handler.scanResultHandler += text => { scanned = text; seen.Set(); };
+                handler.startCapture(new PictureBox());
                 Assert.True(seen.WaitOne(5000));
                 Assert.Equal("2000000000000001", scanned);
             }
             finally
             {
                 handler.stopCapture();
+                MyTyep.capName = name;
+                Directory.Delete(cameras, true);
             }
         }
 
@@ -58,6 +71,7 @@ namespace SignIn.Tests
             File.WriteAllText(Path.Combine(reader, "card.txt"), "");
             Assert.Equal(0, handler.readIDCard());
             Environment.SetEnvironmentVariable("SIGNIN_IDREADER", null);
+            Directory.Delete(reader, true);
         }
     }
 }
