@@ -208,7 +208,6 @@ namespace SignIn.Server
             records.Add(new JObject
             {
                 ["device"] = device["id"],
-                ["time"] = DateTime.Now,
                 ["ConsumedTime"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"),
                 ["Title"] = voucher["title"],
                 ["VoucherNo"] = voucher["no"],
@@ -244,10 +243,11 @@ namespace SignIn.Server
             int dayCount;
             if (device == null) return Fail(msg);
             if (!int.TryParse(days, out dayCount) || dayCount <= 0) return Fail("天数无效：" + days);
-            DateTime since = DateTime.Today.AddDays(1 - dayCount);
+            // ConsumedTime sorts as text, so the day it starts with bounds the range.
+            string since = DateTime.Today.AddDays(1 - dayCount).ToString("yyyy-MM-dd");
             bool checkout = (string)device["platform"] == "checkout";
             JArray list = new JArray();
-            foreach (JObject record in records.Where(r => (string)r["device"] == deviceId && (DateTime)r["time"] >= since))
+            foreach (JObject record in records.Where(r => (string)r["device"] == deviceId && string.CompareOrdinal((string)r["ConsumedTime"], since) >= 0))
             {
                 JObject row = new JObject
                 {
