@@ -58,9 +58,9 @@ namespace SignIn
             // filters are hidden.
             switch (MyFlag.Platform)
             {
-                case MyFlag.PINGTAI_SELF:
-                    break;
                 case MyFlag.VALREVIA:
+                    break;
+                case MyFlag.PINGTAI_SELF:
                     {
                         this.Text = "电子凭证核销"; 
                         checkModeLabel.Text = "核销模式：";
@@ -427,6 +427,9 @@ namespace SignIn
                         {
                             consumeInfo = HttpHandler.getConsumeInfo(LoginData.loginId, LoginData.password,
                                 vNo, voucherInfo.voucherData.defaultConsumeNumber);
+                            setState("验证状态：" + consumeInfo.consumeMsg);
+                            if (!consumeInfo.result) myHandler.failBeep();
+                            else if (MyFlag.printChecked) quickPrint(vNo, consumeInfo.consumeData.printText);
                         }break;
                     case MyFlag.VALREVIA:
                         {

@@ -71,6 +71,9 @@ namespace SignIn.Tests
             {
                 Platform.Field<RadioButton>(main, "quickMode").Checked = true;
                 Platform.Call(main, "SetLbText", "100000000001");
+                Assert.Equal("验证状态：消费成功", Platform.Field<Label>(main, "signState").Text);
+                Platform.Call(main, "SetLbText", "100000000009");
+                Assert.Equal("验证状态：凭证已使用完", Platform.Field<Label>(main, "signState").Text);
             }
             Assert.Equal((before - 2).ToString(), Platform.Remaining("100000000001"));
 
@@ -111,6 +114,9 @@ namespace SignIn.Tests
                 Platform.Field<ComboBox>(main, "selectDays").SelectedIndex = 0;
                 ListView list = Platform.Field<ListView>(main, "listView1");
                 Assert.NotEqual(0, list.Items.Count);
+                Assert.Equal("签到项目", list.Columns[3].Text);
+                Assert.True(Platform.Shown(Platform.Field<ComboBox>(main, "meetingList")));
+                Assert.True(Platform.Shown(Platform.Field<ComboBox>(main, "ItemList")));
                 Assert.Equal("人次：" + list.Items.Count, Platform.Field<Label>(main, "CPNum").Text);
                 Assert.Contains("上午", QueryRecord.recordInfo.ItemNameList);
                 Assert.Contains("会议券", Platform.Field<ComboBox>(main, "meetingList").Items.Cast<string>());
@@ -119,6 +125,11 @@ namespace SignIn.Tests
                 Assert.All(list.Items.Cast<ListViewItem>(), row => Assert.Equal("上午", row.SubItems[3].Text));
             }
             Platform.LoginAs("TEST-DEFAULT");
+            using (MainForm main = Platform.NewMainForm())
+            {
+                Assert.Equal("消费数量", Platform.Field<ListView>(main, "listView1").Columns[3].Text);
+                Assert.False(Platform.Shown(Platform.Field<ComboBox>(main, "meetingList")));
+            }
             ListView defaultList = new ListView();
             int count = new CodeHandler().setRecordInfo(defaultList, "7");
             Assert.Equal(count, QueryRecord.recordInfo.recordDataList.Count);

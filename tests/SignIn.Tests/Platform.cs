@@ -5,6 +5,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Windows.Forms;
 using SignIn.Server;
 using Xunit;
 
@@ -81,6 +82,12 @@ namespace SignIn.Tests
         {
             return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
                 .Invoke(target, args);
+        }
+
+        // Whether the control itself is set visible; Visible reads false for every control of a form never shown.
+        public static bool Shown(Control control)
+        {
+            return (bool)typeof(Control).GetField("is_visible", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(control);
         }
 
         public static T Field<T>(object target, string name)
