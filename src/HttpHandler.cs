@@ -26,7 +26,8 @@ namespace SignIn
             }
             catch (WebException webException)
             {
-                return "get Http Data Fail" + webException.Message.ToString();
+                //以失败的应答返回，调用者按result为false处理并显示msg
+                return new JObject { { "result", false }, { "msg", "get Http Data Fail" + webException.Message.ToString() } }.ToString();
             }
         }
 

@@ -4,6 +4,8 @@ using System.Threading;
 using System.Diagnostics;
 using Sunisoft.IrisSkin;
 using System.Configuration;
+using System.Security.Cryptography;
+using System.Text;
 using RenbeNor;
 
 namespace SignIn
@@ -99,7 +101,9 @@ namespace SignIn
 
             if (isRemember.Checked)//判断密码是否被记住
             {
-              GetAndSetData.saveSet("password", LoginData.password);//将密码保存到配置文件中
+              //将密码用当前用户的密钥加密后保存到配置文件中
+              GetAndSetData.saveSet("password", Convert.ToBase64String(ProtectedData.Protect(
+                  Encoding.UTF8.GetBytes(LoginData.password), null, DataProtectionScope.CurrentUser)));
               GetAndSetData.saveSet("isRemember", "y");
             }
             else
@@ -124,7 +128,15 @@ namespace SignIn
         {
             if (ConfigurationSettings.AppSettings["isRemember"].Equals("y"))
             {
-                LoginData.password = ConfigurationSettings.AppSettings["password"];
+                try
+                {
+                    LoginData.password = Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(
+                        ConfigurationSettings.AppSettings["password"]), null, DataProtectionScope.CurrentUser));
+                }
+                catch (Exception)
+                {
+                    return;//不能解密的密码（如旧版本明文保存的）需重新输入
+                }
                 loginContorl(false);
                 loginThread.Start();//启动登录线程
             }

@@ -1,6 +1,10 @@
+using System;
 using System.Configuration;
 using System.Net;
+using System.Reflection;
 using System.Text.RegularExpressions;
+using System.Threading;
+using System.Windows.Forms;
 using RenbeNor.handler;
 using Xunit;
 
@@ -30,6 +34,52 @@ namespace SignIn.Tests
             Assert.False(wrong.result);
             Assert.Equal("密码错误", wrong.RegMsg);
             Assert.False(HttpHandler.getRegDeviceInfo("UNBOUND", "pw").result);
+
+            HttpData.httpBasePath = "http://127.0.0.1:1/";
+            RegDeviceInfo unreachable = HttpHandler.getRegDeviceInfo("TEST-DEFAULT", "pw");
+            Assert.False(unreachable.result);
+            Assert.StartsWith("get Http Data Fail", unreachable.RegMsg);
+        }
+
+        [Fact]
+        public void RememberedPasswordIsStoredEncryptedAndReadAtTheNextStart()
+        {
+            FieldInfo loginThread = typeof(Login).GetField("loginThread", BindingFlags.Instance | BindingFlags.NonPublic);
+            try
+            {
+                using (Login login = new Login())
+                {
+                    Platform.Field<TextBox>(login, "password").Text = "pw";
+                    Platform.Field<CheckBox>(login, "isRemember").Checked = true;
+                    loginThread.SetValue(login, new Thread(() => { }));
+                    Platform.Call(login, "loginBtn_Click", null, EventArgs.Empty);
+                }
+                Platform.ReloadConfig();
+                Assert.Equal("y", ConfigurationManager.AppSettings["isRemember"]);
+                Assert.DoesNotContain("pw", ConfigurationManager.AppSettings["password"]);
+
+                LoginData.password = null;
+                using (Login login = new Login())
+                {
+                    loginThread.SetValue(login, new Thread(() => { }));
+                    Platform.Call(login, "isRememberConfig");
+                }
+                Assert.Equal("pw", LoginData.password);
+
+                Platform.SetConfig("password", "pw");
+                LoginData.password = null;
+                using (Login login = new Login())
+                {
+                    Platform.Call(login, "isRememberConfig");
+                    Assert.True(Platform.Field<TextBox>(login, "password").Enabled);
+                }
+                Assert.Null(LoginData.password);
+            }
+            finally
+            {
+                Platform.SetConfig("isRemember", "n");
+                Platform.SetConfig("password", "");
+            }
         }
 
         [Fact]
