@@ -166,18 +166,19 @@ namespace SignIn
             { 
                 if (markIDDevice)
                 {
-                    // setState routes by stateFlag, so it must be 1002 before any scan message for
-                    // that message to land in ScanDeviceState.
-                    stateFlag = 1002;
+                    // setState routes by stateFlag, so it is set to 1002 right before each scan
+                    // message; set on every poll, it would send a quick sign's message to ScanDeviceState.
                     switch (myHandler.readIDCard())
                     {
                         case 0:
                             { 
+                                stateFlag = 1002;
                                 setState("扫描状态：身份证读取失败!");
                                 break;
                             }
                         case 1:
                             { 
+                                stateFlag = 1002;
                                 setState("扫描状态：身份证扫描成功!");
                                 SetIDCardInfo();
                                 // The pause after a successful read keeps the same card on the
@@ -197,6 +198,7 @@ namespace SignIn
                             }
                         case 4:
                             {
+                                stateFlag = 1002;
                                 setState("扫描状态：身份证异常!");
                                 break;
                             }
@@ -607,10 +609,11 @@ namespace SignIn
         private void textBoxTipsSize_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = InputIsNumber(e);
-            if ('\r' == e.KeyChar && !textBoxTipsSize.Text.Equals(""))
+            int tipsSize;
+            if ('\r' == e.KeyChar && int.TryParse(textBoxTipsSize.Text, out tipsSize) && tipsSize > 0)
             {
-                // The font size is applied only on Enter and only when the box is not empty.
-                textBoxTips.Font = new Font("微软雅黑", Convert.ToInt32(textBoxTipsSize.Text));
+                // The font size is applied only on Enter and only when the box holds a size.
+                textBoxTips.Font = new Font("微软雅黑", tipsSize);
             }
         }
 
@@ -697,11 +700,11 @@ namespace SignIn
                                                 {
                                                     tocheckout();
                                                 }
-                                                else
+                                                else if (voucherInfo.voucherData.meetingList.Count > 0)
                                                 {
                                                         // Unlike quickSign, this always shows the choice
-                                                        // panel, even for a single meeting. SelectedIndex 0
-                                                        // needs at least one meeting in the list.
+                                                        // panel, even for a single meeting. With none, as in
+                                                        // quickSign, nothing further happens.
                                                         panelCheckout.Visible = true;
                                                         comboBoxMItem.Items.Clear();
                                                         foreach (Meeting mm in voucherInfo.voucherData.meetingList)
@@ -951,9 +954,9 @@ namespace SignIn
             GetAndSetData.saveSet("hLine1X", PrintPageInfo.hLine1X.ToString());
             GetAndSetData.saveSet("hLine1Y1", PrintPageInfo.hLine1Y1.ToString());
             GetAndSetData.saveSet("hLine1Y2", PrintPageInfo.hLine1Y2.ToString());
-            GetAndSetData.saveSet("hLine1X", PrintPageInfo.hLine1X.ToString());
-            GetAndSetData.saveSet("hLine1Y1", PrintPageInfo.hLine1Y1.ToString());
-            GetAndSetData.saveSet("hLine1Y2", PrintPageInfo.hLine1Y2.ToString());
+            GetAndSetData.saveSet("hLine2X", PrintPageInfo.hLine2X.ToString());
+            GetAndSetData.saveSet("hLine2Y1", PrintPageInfo.hLine2Y1.ToString());
+            GetAndSetData.saveSet("hLine2Y2", PrintPageInfo.hLine2Y2.ToString());
 
             GetAndSetData.saveSet("pageHight", PrintPageInfo.pageHight.ToString());
             GetAndSetData.saveSet("pageWidth", PrintPageInfo.pageWidth.ToString());
@@ -1010,14 +1013,15 @@ namespace SignIn
 
         private void buttonPrintTips_Click(object sender, EventArgs e)
         {
-            // Convert.ToInt32 requires a number in textBoxTipsSize.
-            ps.setPrintPage(textBoxTips.Text, Convert.ToInt32(textBoxTipsSize.Text));
+            int tipsSize;
+            if (!int.TryParse(textBoxTipsSize.Text, out tipsSize) || tipsSize <= 0) { MessageBox.Show("\t数据格式错误\t"); return; }
+            ps.setPrintPage(textBoxTips.Text, tipsSize);
             ps.PPD.ShowDialog(); 
         }
 
         /// <summary>
-        /// Only the six length boxes are checked for empty. The confirmation appears before
-        /// parsing, and the QR position and character-count boxes are parsed as integers.
+        /// Only the six length boxes are checked for empty. The QR position and character-count
+        /// boxes are parsed as integers; a box that holds no number stops the save with a message.
         /// </summary>
         private void buttonSaveCardWZ_Click(object sender, EventArgs e)
         {
@@ -1025,19 +1029,27 @@ namespace SignIn
                 textBoxCardNameLen.Text.Equals("") || textBoxSNoLen.Text.Equals("") ||
                 textBoxNameLen.Text.Equals("") || textBoxDWName.Text.Equals("")
                 ) { MessageBox.Show("\t不能有空数据\t"); return; }
-            MessageBox.Show("\t保存成功\t");
-            PrintPageInfo.titleLen = Double.Parse(textBoxTitleLen.Text);
-            PrintPageInfo.addrLen = Double.Parse(textBoxAddrLen.Text);
-            PrintPageInfo.cardNameLen = Double.Parse(textBoxCardNameLen.Text);
-            PrintPageInfo.sNoLen = Double.Parse(textBoxSNoLen.Text);
-            PrintPageInfo.nameLen = Double.Parse(textBoxNameLen.Text);
-            PrintPageInfo.dwNameLen = Double.Parse(textBoxDWName.Text);
-            
-            PrintPageInfo.cardQRX = int.Parse(textBoxCardQRX.Text);
-            PrintPageInfo.cardQRY = int.Parse(textBoxCardQRY.Text);
+            try
+            {
+                PrintPageInfo.titleLen = Double.Parse(textBoxTitleLen.Text);
+                PrintPageInfo.addrLen = Double.Parse(textBoxAddrLen.Text);
+                PrintPageInfo.cardNameLen = Double.Parse(textBoxCardNameLen.Text);
+                PrintPageInfo.sNoLen = Double.Parse(textBoxSNoLen.Text);
+                PrintPageInfo.nameLen = Double.Parse(textBoxNameLen.Text);
+                PrintPageInfo.dwNameLen = Double.Parse(textBoxDWName.Text);
 
-            PrintPageInfo.titleNum = int.Parse(textBoxTitleNum.Text);
-            PrintPageInfo.dwNameNum = int.Parse(textBoxDWNameNum.Text);
+                PrintPageInfo.cardQRX = int.Parse(textBoxCardQRX.Text);
+                PrintPageInfo.cardQRY = int.Parse(textBoxCardQRY.Text);
+
+                PrintPageInfo.titleNum = int.Parse(textBoxTitleNum.Text);
+                PrintPageInfo.dwNameNum = int.Parse(textBoxDWNameNum.Text);
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("\t数据格式错误\t");
+                return;
+            }
+            MessageBox.Show("\t保存成功\t");
         }
 
         private void buttonCardPreview_Click(object sender, EventArgs e)

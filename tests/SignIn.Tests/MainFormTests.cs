@@ -60,6 +60,13 @@ namespace SignIn.Tests
             }
             Assert.Equal((before - 1).ToString(), Platform.Remaining("2000000000000001"));
             Assert.Equal("2", MyFlag.meetId);
+
+            using (MainForm main = Platform.NewMainForm())
+            {
+                Platform.Field<TextBox>(main, "voucherNo").Text = "100000000001";
+                Platform.Call(main, "toValidate");
+                Assert.False(Platform.Shown(Platform.Field<Panel>(main, "panelCheckout")));
+            }
         }
 
         [Fact]
@@ -148,6 +155,7 @@ namespace SignIn.Tests
                     PrintPageInfo.showWLine2 = false;
                     PrintPageInfo.showHLine1 = false;
                     PrintPageInfo.QRX = 77;
+                    PrintPageInfo.hLine2X = 5;
                     Platform.SetConfig("isRemember", "y");
                     Platform.Call(main, "btnForgetPwd_Click", null, EventArgs.Empty);
                     Platform.Call(main, "savaSet");
@@ -158,12 +166,14 @@ namespace SignIn.Tests
                 Assert.False(PrintPageInfo.showWLine2);
                 Assert.False(PrintPageInfo.showHLine1);
                 Assert.Equal(77, PrintPageInfo.QRX);
+                Assert.Equal(5, PrintPageInfo.hLine2X);
                 Assert.Equal("n", System.Configuration.ConfigurationManager.AppSettings["isRemember"]);
             }
             finally
             {
                 Platform.SetConfig("showWLine2", "y");
                 Platform.SetConfig("QRX", "60");
+                Platform.SetConfig("hLine2X", "0");
             }
         }
     }

@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.Drawing.Printing;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
@@ -88,6 +90,28 @@ namespace SignIn.Tests
         public static bool Shown(Control control)
         {
             return (bool)typeof(Control).GetField("is_visible", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(control);
+        }
+
+        // Runs the action, closing each message box that it shows; returns their texts.
+        public static List<string> AnswerMessages(Action action)
+        {
+            List<string> texts = new List<string>();
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+                    {
+                        FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        if (text == null) continue;
+                        texts.Add(((string)text.GetValue(form)).Trim());
+                        form.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return texts;
         }
 
         public static T Field<T>(object target, string name)

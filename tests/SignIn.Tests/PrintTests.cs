@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Windows.Forms;
 using Xunit;
 
 namespace SignIn.Tests
@@ -109,6 +110,43 @@ namespace SignIn.Tests
             int large = Ink(Render(ps), new Rectangle(0, 40, 827, 200));
             Assert.True(small > 0);
             Assert.True(large > 4 * small);
+
+            using (MainForm main = Platform.NewMainForm())
+            {
+                TextBox size = Platform.Field<TextBox>(main, "textBoxTipsSize");
+                TextBox tips = Platform.Field<TextBox>(main, "textBoxTips");
+                size.Text = "20";
+                Platform.Call(main, "textBoxTipsSize_KeyPress", size, new KeyPressEventArgs('\r'));
+                Assert.Equal(20, tips.Font.Size);
+                size.Text = "2X";
+                Platform.Call(main, "textBoxTipsSize_KeyPress", size, new KeyPressEventArgs('\r'));
+                Assert.Equal(20, tips.Font.Size);
+            }
+        }
+
+        [Fact]
+        public void CardLayoutSavesOnlyNumbers()
+        {
+            using (MainForm main = Platform.NewMainForm())
+            {
+                try
+                {
+                    TextBox titleLen = Platform.Field<TextBox>(main, "textBoxTitleLen");
+                    titleLen.Text = "7.5";
+                    Assert.Equal(new[] { "保存成功" }, Platform.AnswerMessages(() => Platform.Call(main, "buttonSaveCardWZ_Click", null, EventArgs.Empty)));
+                    Assert.Equal(7.5, PrintPageInfo.titleLen);
+
+                    titleLen.Text = "";
+                    Assert.Equal(new[] { "不能有空数据" }, Platform.AnswerMessages(() => Platform.Call(main, "buttonSaveCardWZ_Click", null, EventArgs.Empty)));
+                    titleLen.Text = "6.5X";
+                    Assert.Equal(new[] { "数据格式错误" }, Platform.AnswerMessages(() => Platform.Call(main, "buttonSaveCardWZ_Click", null, EventArgs.Empty)));
+                    Assert.Equal(7.5, PrintPageInfo.titleLen);
+                }
+                finally
+                {
+                    new PrintService();
+                }
+            }
         }
     }
 }
