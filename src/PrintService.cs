@@ -75,9 +75,11 @@ namespace SignIn
             // loaded again on every page.
             Bitmap bmpTest = new Bitmap("bg.bmp");
              e.Graphics.DrawImage(bmpTest, new Rectangle(0, 0, 225, 355));
+            bmpTest.Dispose();
             // The QR size is fixed at 80x80 on cards. Only its position comes from the cardQRX and
             // cardQRY settings.
-            e.Graphics.DrawImage(new RenbeNor.QRHandler().qrEncode(voucherNo), new Rectangle(PrintPageInfo.cardQRX, PrintPageInfo.cardQRY, 80, 80));
+            using (Bitmap qr = new RenbeNor.QRHandler().qrEncode(voucherNo))
+              e.Graphics.DrawImage(qr, new Rectangle(PrintPageInfo.cardQRX, PrintPageInfo.cardQRY, 80, 80));
             if (consumeData.consumeTitle.Length > PrintPageInfo.titleNum)
             {
               // This branch runs only when the title is longer than titleNum, so Substring(0,
@@ -141,7 +143,9 @@ namespace SignIn
             int nameFontSize = 9;
             Bitmap bmpTest = new Bitmap("bg.bmp");
             e.Graphics.DrawImage(bmpTest, new Rectangle(0, 0, 225, 355));
-            e.Graphics.DrawImage(new RenbeNor.QRHandler().qrEncode(voucherNo), new Rectangle(PrintPageInfo.cardQRX, PrintPageInfo.cardQRY, 80, 80));
+            bmpTest.Dispose();
+            using (Bitmap qr = new RenbeNor.QRHandler().qrEncode(voucherNo))
+              e.Graphics.DrawImage(qr, new Rectangle(PrintPageInfo.cardQRX, PrintPageInfo.cardQRY, 80, 80));
             if (title.Length > PrintPageInfo.titleNum)
             {
               string titleStr1 = title.Substring(0, PrintPageInfo.titleNum);
@@ -182,15 +186,18 @@ namespace SignIn
             if (!isTest)
             {
               e.Graphics.DrawString(printText, new System.Drawing.Font("宋体", PrintPageInfo.fontSize), System.Drawing.Brushes.Black, PrintPageInfo.fontX, PrintPageInfo.fontY);
-              e.Graphics.DrawImage(new RenbeNor.QRHandler().qrEncode(voucherNo), new Rectangle(PrintPageInfo.QRX, PrintPageInfo.QRY, PrintPageInfo.QRSize, PrintPageInfo.QRSize));
+              using (Bitmap qr = new RenbeNor.QRHandler().qrEncode(voucherNo))
+                e.Graphics.DrawImage(qr, new Rectangle(PrintPageInfo.QRX, PrintPageInfo.QRY, PrintPageInfo.QRSize, PrintPageInfo.QRSize));
               e.Graphics.DrawString(voucherNo, new System.Drawing.Font("宋体", PrintPageInfo.VoucherNoSize), System.Drawing.Brushes.Black,PrintPageInfo.QRVoucherNOLocationX, PrintPageInfo.QRVoucherNOLocationY);
               // Both ends share one Y, so each configured rule line is horizontal. It is drawn
               // only when its setting is exactly "y".
               if (PrintPageInfo.showWLine1)
-                e.Graphics.DrawLine(new Pen(Color.Black, PrintPageInfo.lineWidth), PrintPageInfo.wLine1X1, PrintPageInfo.wLine1Y, PrintPageInfo.wLine1X2, PrintPageInfo.wLine1Y);
+                using (Pen pen = new Pen(Color.Black, PrintPageInfo.lineWidth))
+                  e.Graphics.DrawLine(pen, PrintPageInfo.wLine1X1, PrintPageInfo.wLine1Y, PrintPageInfo.wLine1X2, PrintPageInfo.wLine1Y);
 
               if (PrintPageInfo.showWLine2)
-                e.Graphics.DrawLine(new Pen(Color.Black, PrintPageInfo.lineWidth), PrintPageInfo.wLine2X1, PrintPageInfo.wLine2Y, PrintPageInfo.wLine2X2, PrintPageInfo.wLine2Y);
+                using (Pen pen = new Pen(Color.Black, PrintPageInfo.lineWidth))
+                  e.Graphics.DrawLine(pen, PrintPageInfo.wLine2X1, PrintPageInfo.wLine2Y, PrintPageInfo.wLine2X2, PrintPageInfo.wLine2Y);
             }
             else
             {

@@ -18,14 +18,14 @@ namespace RenbeNor.handler
             var localMachine = Registry.LocalMachine;
             RegistryKey registryKey;
             string path = "software\\microsoft\\windows\\currentVersion\\搜索";
-            // Opening with write access on a machine-wide key can throw for a non-elevated user;
-            // that exception is not caught here.
-            registryKey = localMachine.OpenSubKey(path, true);
+            // Opened read-only: write access on a machine-wide key throws for a non-elevated user.
+            registryKey = localMachine.OpenSubKey(path);
             if (registryKey == null)
             {
                 return false;
             }
             var subKeyNames = registryKey.GetSubKeyNames();
+            registryKey.Close();
             if (subKeyNames == null)
             {
                 return false;
@@ -50,6 +50,8 @@ namespace RenbeNor.handler
                 RegistryKey software = key.CreateSubKey("yinuoinfo");
                 RegistryKey skey = software.CreateSubKey("deviceid");
                 skey.SetValue("yinuodevice", deviceSid);
+                skey.Close();
+                software.Close();
             }
             catch (Exception e)
             {
@@ -68,6 +70,8 @@ namespace RenbeNor.handler
                 RegistryKey software = key.CreateSubKey("yinuoinfo");
                 RegistryKey skey = software.CreateSubKey("deviceid");
                 skey.SetValue("yinuosource", deviceSid);
+                skey.Close();
+                software.Close();
             }
             catch (Exception)
             {
@@ -110,6 +114,8 @@ namespace RenbeNor.handler
                                 rValue = (string)skey.GetValue(regName);
                                 if (rValue != null && rValue.Length > 0)
                                 {
+                                    skey.Close();
+                                    software.Close();
                                     return rValue;
                                 }
                                 break;
@@ -127,6 +133,8 @@ namespace RenbeNor.handler
                         }
                     }
                 }
+                skey.Close();
+                software.Close();
 
             }
             catch (Exception e)
