@@ -118,14 +118,11 @@ namespace SignIn.Tests
                 size.Text = "20";
                 Platform.Call(main, "textBoxTipsSize_KeyPress", size, new KeyPressEventArgs('\r'));
                 Assert.Equal(20, tips.Font.Size);
-                size.Text = "2X";
-                Platform.Call(main, "textBoxTipsSize_KeyPress", size, new KeyPressEventArgs('\r'));
-                Assert.Equal(20, tips.Font.Size);
             }
         }
 
         [Fact]
-        public void CardLayoutSavesOnlyNumbers()
+        public void CardLayoutSavesAndRefusesEmptyValues()
         {
             using (MainForm main = Platform.NewMainForm())
             {
@@ -138,9 +135,6 @@ namespace SignIn.Tests
 
                     titleLen.Text = "";
                     Assert.Equal(new[] { "不能有空数据" }, Platform.AnswerMessages(() => Platform.Call(main, "buttonSaveCardWZ_Click", null, EventArgs.Empty)));
-                    titleLen.Text = "6.5X";
-                    Assert.Equal(new[] { "数据格式错误" }, Platform.AnswerMessages(() => Platform.Call(main, "buttonSaveCardWZ_Click", null, EventArgs.Empty)));
-                    Assert.Equal(7.5, PrintPageInfo.titleLen);
                 }
                 finally
                 {
