@@ -95,11 +95,11 @@ namespace SignIn
             {
                 if (jo["data"]["Configuration"]["Platform"].ToString().CompareTo("checkout") == 0)
                 {
-                    MyFlag.Platform = 1;
+                    MyFlag.Platform = MyTyep.CHECKOUT;
                 }
                 else
                 {
-                    MyFlag.Platform = 0;
+                    MyFlag.Platform = MyTyep.DEFAULT;
                 }
                 regDeviceInfo.regDeviceData.deviceName = jo["data"]["DeviceName"].ToString();
                 regDeviceInfo.regDeviceData.version = jo["data"]["Version"].ToString();
@@ -149,7 +149,7 @@ namespace SignIn
                 
                 switch (MyFlag.Platform)
                 {
-                    case (int)MyTyep.CHECKOUT:
+                    case MyTyep.CHECKOUT:
                         voucherInfo.voucherData.seated = jo["data"]["Seat"].ToString();
                          JArray jNodes = (JArray)jo["data"]["MeetingItems"];
                         for (int i = 0; i < jNodes.Count; i++)
@@ -223,11 +223,11 @@ namespace SignIn
             
             switch (MyFlag.Platform)
             {
-                case (int)MyTyep.CHECKOUT:
+                case MyTyep.CHECKOUT:
                     url = HttpData.httpBasePath + HttpData.httpCheckoutRecordPath +
                             deviceId + "&password=" + password + "&days=" + days;
                     break;
-                case (int)MyTyep.DEFAULT:
+                case MyTyep.DEFAULT:
                     url = HttpData.httpBasePath + HttpData.httpRecordPath +
                             deviceId + "&password=" + password + "&days=" + days;
                     break;
@@ -249,10 +249,10 @@ namespace SignIn
                     rd.voucherNo = jNodes[i]["VoucherNo"].ToString();
                     switch (MyFlag.Platform)
                     {
-                        case (int)MyTyep.CHECKOUT:
+                        case MyTyep.CHECKOUT:
                             rd.ItemName = jNodes[i]["ItemName"].ToString();
                             break;
-                        case (int)MyTyep.DEFAULT:
+                        case MyTyep.DEFAULT:
                             rd.ConsumedNumber = jNodes[i]["ConsumedNumber"].ToString();
                             break;
                     }

@@ -54,13 +54,13 @@ namespace SignIn
             this.deviceName.Text = deviceName;
             this.supportTel.Text = "联系电话：" + supportTel;
 
-            // On this platform, column 3 is swapped for a quantity column and the meeting and item
-            // filters are hidden.
+            // On the default platform, column 3 is swapped for a quantity column and the meeting and
+            // item filters are hidden.
             switch (MyFlag.Platform)
             {
-                case MyFlag.VALREVIA:
+                case MyTyep.CHECKOUT:
                     break;
-                case MyFlag.PINGTAI_SELF:
+                case MyTyep.DEFAULT:
                     {
                         this.Text = "电子凭证核销"; 
                         checkModeLabel.Text = "核销模式：";
@@ -425,7 +425,7 @@ namespace SignIn
                 ConsumeInfo consumeInfo = new ConsumeInfo();
                 switch (MyFlag.Platform)
                 {
-                    case MyFlag.PINGTAI_SELF:
+                    case MyTyep.DEFAULT:
                         {
                             consumeInfo = HttpHandler.getConsumeInfo(LoginData.loginId, LoginData.password,
                                 vNo, voucherInfo.voucherData.defaultConsumeNumber);
@@ -433,7 +433,7 @@ namespace SignIn
                             if (!consumeInfo.result) myHandler.failBeep();
                             else if (MyFlag.printChecked) quickPrint(vNo, consumeInfo.consumeData.printText);
                         }break;
-                    case MyFlag.VALREVIA:
+                    case MyTyep.CHECKOUT:
                         {
                             //验证成功的凭证在该平台作为签到成功
                             signState.Text = "验证状态：验证成功。";
@@ -652,11 +652,11 @@ namespace SignIn
             CPNum.Text = "人次：" + myHandler.setRecordInfo(listView1, days.ToString());
             switch (MyFlag.Platform)
             {
-                case MyFlag.PINGTAI_SELF:
+                case MyTyep.DEFAULT:
                     { 
             break;
                     }
-                case MyFlag.VALREVIA:
+                case MyTyep.CHECKOUT:
                     {
                         foreach (string mValue in QueryRecord.recordInfo.meetingNameList)
                         {
@@ -679,8 +679,8 @@ namespace SignIn
         /// </summary> 
         private void toValidate()
         {
-            // Normal mode validates first. On this platform the user then picks a meeting, unless
-            // one is remembered. Quick mode goes straight to quickSign.
+            // Normal mode validates first. On the checkout platform the user then picks a meeting,
+            // unless one is remembered. Quick mode goes straight to quickSign.
             if (signMode)
             {
                 VoucherInfo voucherInfo = HttpHandler.getVoucherInfo
@@ -689,11 +689,11 @@ namespace SignIn
                                 {
                                     switch (MyFlag.Platform)
                                     {
-                                        case MyFlag.PINGTAI_SELF:
+                                        case MyTyep.DEFAULT:
                                             {
                                                 showValidateDialog(voucherInfo);
                                             } break;
-                                        case MyFlag.VALREVIA:
+                                        case MyTyep.CHECKOUT:
                                             {
                                                 signState.Text = "签到状态：验证成功。";
                                                 if (MyFlag.rememberMeet)

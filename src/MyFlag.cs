@@ -9,9 +9,5 @@ namespace SignIn
         public static bool printChecked = true;
         public static int capNo = -1;   //usb相机是否已经获取
         public static int Platform = MyTyep.DEFAULT;  //登录业务平台标识   0默认平台   1结账平台
-        public const int PINGTAI_SELF = MyTyep.DEFAULT;
-        public const int VALREVIA = MyTyep.CHECKOUT;
-        public const int PF_WINDOWS = MyTyep.DEFAULT;
-        public const int PF_NEWLAND = MyTyep.CHECKOUT;
     }
 }

@@ -27,7 +27,7 @@ namespace SignIn
 
             switch (MyFlag.Platform)
             {
-                case MyFlag.PF_WINDOWS:
+                case MyTyep.DEFAULT:
                     seated.Visible = false;
                     labelCNum.Visible = true;
                     EditCNum.Visible = true;
@@ -54,12 +54,12 @@ namespace SignIn
             ConsumeInfo cInfo = new ConsumeInfo();
             switch (MyFlag.Platform)
             {
-                case MyFlag.PF_NEWLAND:
-                    // The NEWLAND branch always redeems one use; only the Windows branch sends the
+                case MyTyep.CHECKOUT:
+                    // The checkout branch always redeems one use; only the default branch sends the
                     // count typed into EditCNum.
                     cInfo = HttpHandler.getConsumeInfo(LoginData.loginId, LoginData.password, this.voucherNo, "1");
                     break;
-                case MyFlag.PF_WINDOWS:
+                case MyTyep.DEFAULT:
                     cInfo = HttpHandler.getConsumeInfo(LoginData.loginId, LoginData.password, this.voucherNo, this.EditCNum.Text);
                     break;
                 default:
@@ -71,11 +71,11 @@ namespace SignIn
             {
                 switch (MyFlag.Platform)
                 {
-                    case MyFlag.PF_NEWLAND:
+                    case MyTyep.CHECKOUT:
                         RenbeNor.Speech.speek("欢迎使用,电子签到系统。");
                         this.Text = "签到完成";
                         break;
-                    case MyFlag.PF_WINDOWS:
+                    case MyTyep.DEFAULT:
                         this.labelCNum.Visible = false;
                         this.EditCNum.Visible = false;
                         this.Text = "核销完成";
