@@ -166,19 +166,19 @@ namespace SignIn
             { 
                 if (markIDDevice)
                 {
-                    // setState routes by stateFlag, so it is set to 1002 right before each scan
+                    // setState routes by stateFlag, so it is set to scanState right before each scan
                     // message; set on every poll, it would send a quick sign's message to ScanDeviceState.
                     switch (myHandler.readIDCard())
                     {
                         case 0:
                             { 
-                                stateFlag = 1002;
+                                stateFlag = MyTyep.scanState;
                                 setState("扫描状态：身份证读取失败!");
                                 break;
                             }
                         case 1:
                             { 
-                                stateFlag = 1002;
+                                stateFlag = MyTyep.scanState;
                                 setState("扫描状态：身份证扫描成功!");
                                 SetIDCardInfo();
                                 // The pause after a successful read keeps the same card on the
@@ -198,7 +198,7 @@ namespace SignIn
                             }
                         case 4:
                             {
-                                stateFlag = 1002;
+                                stateFlag = MyTyep.scanState;
                                 setState("扫描状态：身份证异常!");
                                 break;
                             }
@@ -321,7 +321,7 @@ namespace SignIn
             {
                 myHandler.successBeep();
                 // Scan results go to the scan-state label, not the sign state.
-                stateFlag = 1002;
+                stateFlag = MyTyep.scanState;
                 setState("扫描状态：二维码扫描成功");
                 voucherNo.Text = restultText;
                 if(!signMode) quickSign(restultText);
@@ -362,12 +362,12 @@ namespace SignIn
         }
 
         /// <summary>
-        /// 1000 is passed to SelectUI as is. Capture restarts on pictureBox1 before capNo takes the
-        /// new selection. Picking the device already in use only shows a message.
+        /// Capture restarts on pictureBox1 before capNo takes the new selection. Picking the device
+        /// already in use only shows a message.
         /// </summary>
         private void button2_Click(object sender, EventArgs e)
         {
-            SelectUI selectUI = new SelectUI(1000);
+            SelectUI selectUI = new SelectUI(MyTyep.capSelectUI);
             if (selectUI.ShowDialog(this) == DialogResult.OK)
             {
                 if (MyFlag.capNo != selectUI.selected)
@@ -417,7 +417,7 @@ namespace SignIn
         private void quickSign(string vNo)
         { 
             // Routes any setState messages from this flow to signState.
-            stateFlag = 1003;
+            stateFlag = MyTyep.signState;
             VoucherInfo voucherInfo = HttpHandler.getVoucherInfo
                 (LoginData.loginId, LoginData.password, vNo);
             if (voucherInfo.result)
@@ -753,8 +753,8 @@ namespace SignIn
         }
 
         /// <summary>
-        /// Re-invokes on the UI thread. The message goes to the label picked by stateFlag (1002 for
-        /// scan, 1003 for sign), and any other value drops it.
+        /// Re-invokes on the UI thread. The message goes to the label picked by stateFlag (scanState
+        /// or signState), and any other value drops it.
         /// </summary>
         private void setState(string state)
         {
@@ -767,8 +767,8 @@ namespace SignIn
             {
                 switch (stateFlag)
                 {
-                    case 1002: ScanDeviceState.Text = state; break;
-                    case 1003: signState.Text = state; break;
+                    case MyTyep.scanState: ScanDeviceState.Text = state; break;
+                    case MyTyep.signState: signState.Text = state; break;
                     default: break;
                 }
             }
