@@ -114,35 +114,35 @@ namespace SignIn
 
         private bool scanGun = false;
         /// <summary>
-        /// Scanner-gun input is handled as keystrokes. Shift+D8 (65536 + 56 = 65592) starts
-        /// capture, Enter (13) ends it and submits. While capturing, every key is consumed.
+        /// Scanner-gun input is handled as keystrokes. Shift+D8 ('*') starts capture, Enter ends it
+        /// and submits. While capturing, every key is consumed.
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             if (scanGun)
             {
-                if (Convert.ToInt32(keyData) == 13)
+                if (keyData == Keys.Enter)
                 {
                     SetLbText(voucherNo.Text);
                     scanGun = false;
                 }
                 else
                 {
-                    // This assumes digit keys: Keys.D0..D9 are 48..57, so subtracting 48 appends
-                    // 0..9. For example, Keys.D7 (55) appends "7".
-                    voucherNo.Text += Convert.ToInt32(keyData) - 48;
+                    // This assumes digit keys: subtracting Keys.D0 from Keys.D0..D9 appends 0..9.
+                    // For example, Keys.D7 appends "7".
+                    voucherNo.Text += keyData - Keys.D0;
                 }
                 return true;
             }
             else
             {
-                if (Convert.ToInt32(keyData) == 65592)
+                if (keyData == (Keys.Shift | Keys.D8))
                 {
                     voucherNo.Text = "";
                     scanGun = true;
                     return true;
                 }
-                else if (Convert.ToInt32(keyData) == 65552)
+                else if (keyData == (Keys.Shift | Keys.ShiftKey))
                 {
                     return true;
                 }
