@@ -23,7 +23,7 @@ namespace SignIn
                 ManagementObjectCollection moc = mc.GetInstances();
                 foreach (ManagementObject mo in moc)
                 {
-                    if ((bool)mo["IPEnabled"] == true)
+                    if ((bool)mo["IPEnabled"])
                     {
                         MacAddress = mo["MacAddress"].ToString();
                     }

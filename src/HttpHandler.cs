@@ -21,13 +21,12 @@ namespace SignIn
                 client.Credentials = CredentialCache.DefaultCredentials;
 
                 byte[] buffer = client.DownloadData(url); 
-                string temp = System.Text.Encoding.UTF8.GetString(buffer);
-                return temp;
+                return System.Text.Encoding.UTF8.GetString(buffer);
             }
             catch (WebException webException)
             {
                 //以失败的应答返回，调用者按result为false处理并显示msg
-                return new JObject { { "result", false }, { "msg", "get Http Data Fail" + webException.Message.ToString() } }.ToString();
+                return new JObject { { "result", false }, { "msg", "get Http Data Fail" + webException.Message } }.ToString();
             }
         }
 

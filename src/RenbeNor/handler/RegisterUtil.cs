@@ -91,7 +91,7 @@ namespace RenbeNor.handler
                 // CreateSubKey opens the key if it exists and creates it otherwise, so even a read
                 // leaves both keys behind.
                 RegistryKey software = key.CreateSubKey("yinuoinfo");
-                RegistryKey skey = software.CreateSubKey("deviceid"); ;
+                RegistryKey skey = software.CreateSubKey("deviceid");
 
                 // The value is looked up on the parent key first; only if that returns null does
                 // the search move down to the child key.
@@ -121,14 +121,12 @@ namespace RenbeNor.handler
                                 break;
 
                             case RegistryValueKind.Binary:
-                                byte[] binary = (byte[])skey.GetValue(valuename);
                                 break;
 
                             case RegistryValueKind.ExpandString:
                                 break;
 
                             case RegistryValueKind.MultiString:
-                                string[] multi = (string[])skey.GetValue(valuename);
                                 break;
                         }
                     }
