@@ -610,11 +610,17 @@ namespace SignIn
         {
             e.Handled = InputIsNumber(e);
             int tipsSize;
-            if ('\r' == e.KeyChar && int.TryParse(textBoxTipsSize.Text, out tipsSize) && tipsSize > 0)
+            if ('\r' == e.KeyChar && readTipsSize(out tipsSize))
             {
                 // The font size is applied only on Enter and only when the box holds a size.
                 textBoxTips.Font = new Font("微软雅黑", tipsSize);
             }
+        }
+
+        //提示文字的字号：大于0的整数
+        private bool readTipsSize(out int tipsSize)
+        {
+            return int.TryParse(textBoxTipsSize.Text, out tipsSize) && tipsSize > 0;
         }
 
         private void voucherNo_KeyPress(object sender, KeyPressEventArgs e)
@@ -1014,7 +1020,7 @@ namespace SignIn
         private void buttonPrintTips_Click(object sender, EventArgs e)
         {
             int tipsSize;
-            if (!int.TryParse(textBoxTipsSize.Text, out tipsSize) || tipsSize <= 0) { MessageBox.Show("\t数据格式错误\t"); return; }
+            if (!readTipsSize(out tipsSize)) { MessageBox.Show("\t数据格式错误\t"); return; }
             ps.setPrintPage(textBoxTips.Text, tipsSize);
             ps.PPD.ShowDialog(); 
         }
