@@ -119,15 +119,6 @@ namespace RenbeNor.handler
                                     return rValue;
                                 }
                                 break;
-
-                            case RegistryValueKind.Binary:
-                                break;
-
-                            case RegistryValueKind.ExpandString:
-                                break;
-
-                            case RegistryValueKind.MultiString:
-                                break;
                         }
                     }
                 }
